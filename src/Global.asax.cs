@@ -8,6 +8,7 @@ namespace Ch11_UsingServiceHelp
 	/// </summary>
 	public partial class Global : System.Web.HttpApplication
 	{
+		private System.ComponentModel.IContainer components;
 
 		/// <summary>
 		/// ASP.NET creates instances of this class itself, so the constructor must stay public and

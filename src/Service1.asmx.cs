@@ -19,6 +19,7 @@ namespace Ch11_UsingServiceHelp
 		#region Component Designer generated code
 
 		//Required by the Web Services Designer
+		private System.ComponentModel.IContainer components;
 
 		private void InitializeComponent()
 		{

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Ch11_UsingServiceHelp.Global" %>

@@ -1,0 +1,1 @@
+<%@ WebService Class="Ch11_UsingServiceHelp.Service1" %>
